@@ -49,8 +49,8 @@ namespace CloseIssueConsole
                         _jiraURL = readWriteXml.JiraURL();
                         JiraFacade.JIRA.ServiceURL = _jiraURL + "/rpc/soap/jirasoapservice-v2?wsdl";
                         JiraFacade.JIRA.Login(_jiraUserName, _jiraPassword);
-                        // The summary at the same index is sent as the comment for the "Close
-                        // Issue" workflow action.
+                        // The summary at the same index is shown beside the key in the dialog
+                        // that asks the values for the "Close Issue" workflow action.
                         JiraFacade.JIRA.ProgressWorkFlowAction(issueKeys[i], "Close Issue", issueSummaries[i]);
                     }
                 }

@@ -347,5 +347,12 @@ namespace JIRAFacade.jirasoap {
                         in0,
                         in1}, this.getGroupOperationCompleted, userState);
         }
+        
+        private void OngetGroupOperationCompleted(object arg) {
+            if ((this.getGroupCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getGroupCompleted(this, new getGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

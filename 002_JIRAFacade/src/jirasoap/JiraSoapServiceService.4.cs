@@ -677,5 +677,12 @@ namespace JIRAFacade.jirasoap {
             this.InvokeAsync("getPermissionSchemes", new object[] {
                         in0}, this.getPermissionSchemesOperationCompleted, userState);
         }
+        
+        private void OngetPermissionSchemesOperationCompleted(object arg) {
+            if ((this.getPermissionSchemesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getPermissionSchemesCompleted(this, new getPermissionSchemesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

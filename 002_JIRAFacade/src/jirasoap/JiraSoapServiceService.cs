@@ -367,6 +367,107 @@ namespace JIRAFacade.jirasoap {
         
         /// <remarks/>
         public event getCustomFieldsCompletedEventHandler getCustomFieldsCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="http://jira:86/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("loginReturn")]
+        public string login(string in0, string in1) {
+            object[] results = this.Invoke("login", new object[] {
+                        in0,
+                        in1});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="http://jira:86/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getIssueReturn")]
+        public RemoteIssue getIssue(string in0, string in1) {
+            object[] results = this.Invoke("getIssue", new object[] {
+                        in0,
+                        in1});
+            return ((RemoteIssue)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void getIssueAsync(string in0, string in1) {
+            this.getIssueAsync(in0, in1, null);
+        }
+        
+        /// <remarks/>
+        public void getIssueAsync(string in0, string in1, object userState) {
+            if ((this.getIssueOperationCompleted == null)) {
+                this.getIssueOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetIssueOperationCompleted);
+            }
+            this.InvokeAsync("getIssue", new object[] {
+                        in0,
+                        in1}, this.getIssueOperationCompleted, userState);
+        }
+        
+        private void OngetIssueOperationCompleted(object arg) {
+            if ((this.getIssueCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getIssueCompleted(this, new getIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="http://jira:86/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getAvailableActionsReturn")]
+        public RemoteNamedObject[] getAvailableActions(string in0, string in1) {
+            object[] results = this.Invoke("getAvailableActions", new object[] {
+                        in0,
+                        in1});
+            return ((RemoteNamedObject[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="http://jira:86/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getPrioritiesReturn")]
+        public RemotePriority[] getPriorities(string in0) {
+            object[] results = this.Invoke("getPriorities", new object[] {
+                        in0});
+            return ((RemotePriority[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="http://jira:86/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getResolutionsReturn")]
+        public RemoteResolution[] getResolutions(string in0) {
+            object[] results = this.Invoke("getResolutions", new object[] {
+                        in0});
+            return ((RemoteResolution[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="http://jira:86/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getIssueTypesReturn")]
+        public RemoteIssueType[] getIssueTypes(string in0) {
+            object[] results = this.Invoke("getIssueTypes", new object[] {
+                        in0});
+            return ((RemoteIssueType[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="http://jira:86/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getStatusesReturn")]
+        public RemoteStatus[] getStatuses(string in0) {
+            object[] results = this.Invoke("getStatuses", new object[] {
+                        in0});
+            return ((RemoteStatus[])(results[0]));
+        }
+        
+        /// <summary>
+        /// True for a service on this machine (localhost) at a port of 1024 or above.
+        /// </summary>
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            return ((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localhost", System.StringComparison.OrdinalIgnoreCase) == 0));
+        }
     }
 }
 

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Windows.Forms;
 using CloseIssueConsole;
 using JIRAFacade;
@@ -8,18 +7,9 @@ namespace Tests
 {
     public class ConsoleTests : TrackerTest
     {
-        static readonly string IssueFile = Path.Combine(Bin, "issueXml.xml");
-
-        static void Pending(string keys, string summaries, string flags)
-        {
-            File.WriteAllText(IssueFile, "<?xml version=\"1.0\"?><IssueXML><IssueKey>" + keys + "</IssueKey><Summary>" + summaries +
-                "</Summary><IsClosed>" + flags + "</IsClosed></IssueXML>");
-        }
-
         static void AssertFileEmpty()
         {
-            Program.DeserializeXml();
-            Assert.Equal("", Program._issueKey + Program._issueSummary + Program._issueIsClosed);
+            Assert.Equal(new[] { "", "", "" }, Pending());
         }
 
         [Fact]

@@ -51,6 +51,20 @@ namespace Tests
             config.WriteXMLFile();
         }
 
+        /// <summary>Writes issueXml.xml beside the assemblies with the given pipe-separated fields.</summary>
+        protected static void Pending(string keys, string summaries, string flags)
+        {
+            File.WriteAllText(Path.Combine(Bin, "issueXml.xml"), "<?xml version=\"1.0\"?><IssueXML><IssueKey>" + keys +
+                "</IssueKey><Summary>" + summaries + "</Summary><IsClosed>" + flags + "</IsClosed></IssueXML>");
+        }
+
+        /// <summary>The fields of issueXml.xml, read as the console reads them.</summary>
+        protected static string[] Pending()
+        {
+            Program.DeserializeXml();
+            return new[] { Program._issueKey, Program._issueSummary, Program._issueIsClosed };
+        }
+
         /// <summary>The issue as the tracker now holds it, read through the project's proxy.</summary>
         protected RemoteIssue Issue(string key)
         {

@@ -108,6 +108,14 @@ namespace JIRAFacade
 			return Array.ConvertAll(_service.getResolutions(_token), r => r.name);
 		}
 
+		/// <summary>
+		/// The issues of the saved filter with the given id, as they stand now.
+		/// </summary>
+		public RemoteIssue[] GetIssuesFromFilter(string filterId)
+		{
+			return _service.getIssuesFromFilter(_token, filterId);
+		}
+
 		public string[] GetUsers(string group)
 		{
 			return Array.ConvertAll(_service.getGroup(_token, group).users, u => u.name);

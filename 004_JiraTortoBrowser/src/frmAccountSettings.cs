@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using CloseIssueConsole;
 
 namespace JiraTortoBrowser
 {
@@ -24,7 +25,7 @@ namespace JiraTortoBrowser
 
         /// <summary>
         /// Copies all three fields before writing, so an emptied box is saved as empty rather than
-        /// keeping the old value.
+        /// keeping the old value; the default filter, which has no box, keeps its saved value.
         /// </summary>
         private void accBtnSave_Click(object sender, EventArgs e)
         {
@@ -32,6 +33,7 @@ namespace JiraTortoBrowser
             write._jiraURL = txtJiraURL.Text;
             write._jirausername = txtUsername.Text;
             write._jiraPassword = txtPassword.Text;
+            write._jiraDefaultFilter = write.JiraDefaultFilter();
             write.WriteXMLFile();
             this.Close();
         }

@@ -185,6 +185,16 @@ namespace JIRAFacade.jirasoap {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="http://jira:86/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getIssuesFromFilterReturn")]
+        public RemoteIssue[] getIssuesFromFilter(string in0, string in1) {
+            object[] results = this.Invoke("getIssuesFromFilter", new object[] {
+                        in0,
+                        in1});
+            return ((RemoteIssue[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="http://jira:86/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getCommentReturn")]
         public RemoteComment getComment(string in0, long in1) {
             // Values are serialized by position into the RPC request, so this array must follow

@@ -25,8 +25,18 @@ namespace Tests
             return (DataGridView)Find(window, "dgvIssues");
         }
 
+        /// <summary>The browser's list once every issue has its details, so that no fetch outlives the window.</summary>
+        static IssueList Loaded(Form window)
+        {
+            IssueList issues = (IssueList)Grid(window).DataSource;
+            for (DateTime until = DateTime.Now.AddSeconds(30); issues.Any(i => i.Status == "") && DateTime.Now < until; Thread.Sleep(10))
+                Application.DoEvents();
+            return issues;
+        }
+
         static void Pick(Form window, string key)
         {
+            Loaded(window);
             DataGridView grid = Grid(window);
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((IssueListItem)r.DataBoundItem).IssueKey == key).Cells[0];
         }
@@ -34,7 +44,7 @@ namespace Tests
         [Fact]
         public void TheOldEntryPointReturnsTheMessageUnchangedOnCancel()
         {
-            using (Answer<MainWindow>(window => Click(window, "btnCancel")))
+            using (Answer<MainWindow>(window => { Loaded(window); Click(window, "btnCancel"); }))
                 Assert.Equal("Fix typo", Plugin.GetCommitMessage(IntPtr.Zero, "", "", new string[0], "Fix typo"));
         }
 
@@ -53,9 +63,7 @@ namespace Tests
             string[] columns = null, keys = null, details = null;
             using (Answer<MainWindow>(window =>
             {
-                IssueList issues = (IssueList)Grid(window).DataSource;
-                for (DateTime until = DateTime.Now.AddSeconds(30); issues.Any(i => i.Status == "") && DateTime.Now < until; Thread.Sleep(10))
-                    Application.DoEvents();
+                IssueList issues = Loaded(window);
                 columns = Grid(window).Columns.Cast<DataGridViewColumn>().Select(c => c.Name).ToArray();
                 keys = issues.Select(i => i.IssueKey).ToArray();
                 details = issues.Select(i => i.Status + "/" + i.Priority + "/" + (i.PriorityIcon != null)).ToArray();

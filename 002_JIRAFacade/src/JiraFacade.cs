@@ -22,6 +22,7 @@ namespace JIRAFacade
 		private RemotePriority[] _priorities = new RemotePriority[0];
 		private RemoteStatus[] _statuses = new RemoteStatus[0];
 		private RemoteIssueType[] _issueTypes = new RemoteIssueType[0];
+		private RemoteResolution[] _resolutions = new RemoteResolution[0];
 		private Dictionary<string, Image> _icons = new Dictionary<string, Image>();
 		#endregion
 		#region properties
@@ -103,9 +104,13 @@ namespace JIRAFacade
 			return icon;
 		}
 
+		/// <summary>
+		/// Keeps the resolutions it fetched, so that the one picked by name is sent by its id.
+		/// </summary>
 		public string[] GetResolutions()
 		{
-			return Array.ConvertAll(_service.getResolutions(_token), r => r.name);
+			_resolutions = _service.getResolutions(_token);
+			return Array.ConvertAll(_resolutions, r => r.name);
 		}
 
 		/// <summary>
@@ -133,7 +138,7 @@ namespace JIRAFacade
 				RemoteNamedObject action = Array.Find(_service.getAvailableActions(_token, issueKey), a => a.name == actionName);
 				if (action == null)
 					throw new InvalidOperationException(string.Format("Issue {0} offers no action \"{1}\".", issueKey, actionName));
-				RemoteResolution resolution = Array.Find(_service.getResolutions(_token), r => r.name == dlg.SelectedResolution);
+				RemoteResolution resolution = Array.Find(_resolutions, r => r.name == dlg.SelectedResolution);
 				RemoteFieldValue[] values = {
 					FieldValue("resolution", resolution.id),
 					FieldValue("assignee", dlg.SelectedAssignee),

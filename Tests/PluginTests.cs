@@ -80,6 +80,14 @@ namespace Tests
         }
 
         [Fact]
+        public void AfterTheCommitTheBrowserOpensAndNoErrorIsReported()
+        {
+            Assert.Equal("", Plugin.OnCommitFinished(IntPtr.Zero, "", new string[0], "Fix typo", 1));
+            using (MainWindow window = Application.OpenForms.OfType<MainWindow>().Single())
+                Loaded(window);
+        }
+
+        [Fact]
         public void TheAccountSettingsShowTheSavedValuesAndSaveTheTypedOnes()
         {
             WriteConfig("developer", "developer", "10001");
@@ -91,7 +99,7 @@ namespace Tests
                 Find(form, "txtPassword").Text = "tester";
                 Click(form, "accBtnSave");
             }))
-                Plugin.ShowOptionsDialog(IntPtr.Zero, "");
+                Assert.Equal("kept", Plugin.ShowOptionsDialog(IntPtr.Zero, "kept"));
             Assert.Equal(new[] { Site, "developer", "developer" }, shown);
             ReadWriteXML saved = new ReadWriteXML();
             Assert.Equal(new[] { Site, "tester", "tester", "10001" },

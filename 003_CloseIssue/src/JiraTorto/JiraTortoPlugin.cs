@@ -38,14 +38,16 @@ namespace JiraTorto
         {
             try
             {
-                MainWindow mainWindow = new MainWindow();
-                mainWindow.Activate();
-                // The issue reference goes on a new line after the user's message; on cancel the
-                // message is returned unchanged.
-                if (mainWindow.ShowDialog() == DialogResult.OK)
-                    return originalMessage + "\r\n" + mainWindow.SelectedIssue();
-                else
-                    return originalMessage; 
+                using (MainWindow mainWindow = new MainWindow())
+                {
+                    mainWindow.Activate();
+                    // The issue reference goes on a new line after the user's message; on cancel the
+                    // message is returned unchanged.
+                    if (mainWindow.ShowDialog() == DialogResult.OK)
+                        return originalMessage + "\r\n" + mainWindow.SelectedIssue();
+                    else
+                        return originalMessage; 
+                }
             }
             catch (System.Exception e)
             {
@@ -71,25 +73,24 @@ namespace JiraTorto
         {
             MainWindow mainWindow = new MainWindow();
             mainWindow.Show();
-            // Whatever happens in the window, this message is always returned as the
-            // commit-finished result.
-            return "an error happened while closing the issue";
+            // The window stays open on its own; no error is reported for the commit.
+            return string.Empty;
         
         }
 
         public string ShowOptionsDialog(IntPtr hParentWnd, string parameters)
         {
             string results;
-            frmAccountSettings frmAccount = new frmAccountSettings(); 
+            using (frmAccountSettings frmAccount = new frmAccountSettings())
                 if (frmAccount.ShowDialog() == DialogResult.OK)
                 {
-                    // The form's Text is returned as the parameter string; cancelling returns an
-                    // empty string.
-                    results = frmAccount.Text;
+                    // The form saves the settings in Config.xml; the parameter string is returned
+                    // as given, and cancelling keeps it too.
+                    results = parameters;
                     return results; 
                 }
                 else
-                    return "";
+                    return parameters;
 
         }
 

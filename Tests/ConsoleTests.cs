@@ -54,6 +54,24 @@ namespace Tests
         }
 
         [Fact]
+        public void OkWaitsForAnAssigneeWhenTheUserIsNoDeveloper()
+        {
+            WriteConfig("manager", "manager", "10000");
+            Pending("AB-10", "Typo on the start page", "True");
+            DialogResult first = DialogResult.OK;
+            using (Answer<dlgWorkFlowParams>(dialog =>
+            {
+                Click(dialog, "btnOK");
+                first = dialog.DialogResult;
+                ((ComboBox)dialog.Controls["cmbAssignee"]).SelectedItem = "developer";
+                Click(dialog, "btnOK");
+            }))
+                Program.Main(new string[0]);
+            Assert.Equal(DialogResult.None, first);
+            Assert.Equal("developer", Issue("AB-10").assignee);
+        }
+
+        [Fact]
         public void AFailedCloseSurfacesAndStillEmptiesTheFile()
         {
             Pending("ZZ-1", "No such issue", "True");

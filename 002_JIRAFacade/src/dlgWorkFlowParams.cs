@@ -66,9 +66,13 @@ namespace JIRAFacade
             this.txtSummary.Text = issuesum;
         }
 
+        /// <summary>
+        /// The dialog stays open until a resolution and an assignee are selected.
+        /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            this.DialogResult = DialogResult.OK;
+            if (cmbResolutions.SelectedItem != null && cmbAssignee.SelectedItem != null)
+                this.DialogResult = DialogResult.OK;
         }
 
         /// <summary>

@@ -81,16 +81,17 @@ namespace CloseIssueConsole
             var issueXml = new IssueXML();
             string location = Assembly.GetCallingAssembly().Location;
             string appPath = Path.GetDirectoryName(location);
-            TextReader textReader = new StreamReader(appPath + "\\issueXml.xml");
-            var xmlReader = new XmlTextReader(textReader);
-            // External entities and DTD references are not resolved while reading the file.
-            xmlReader.XmlResolver = null;
-            var deserializer = new XmlSerializer(typeof(IssueXML));
-            issueXml = (IssueXML)deserializer.Deserialize(xmlReader);
-            _issueKey = issueXml.IssueKey;
-            _issueSummary = issueXml.Summary;
-            _issueIsClosed = issueXml.IsClosed;
-            textReader.Close();
+            using (TextReader textReader = new StreamReader(appPath + "\\issueXml.xml"))
+            {
+                var xmlReader = new XmlTextReader(textReader);
+                // External entities and DTD references are not resolved while reading the file.
+                xmlReader.XmlResolver = null;
+                var deserializer = new XmlSerializer(typeof(IssueXML));
+                issueXml = (IssueXML)deserializer.Deserialize(xmlReader);
+                _issueKey = issueXml.IssueKey;
+                _issueSummary = issueXml.Summary;
+                _issueIsClosed = issueXml.IsClosed;
+            }
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace CloseIssueConsole
                 // each belongs to the same issue, so all three must keep the same count and order.
                 var issueKeys = _issueKey.Split('|');
                 var issueSummaries = _issueSummary.Split('|');
-                var issueClosedCheckBoxes = _issueIsClosed.ToString().Split('|');
+                var issueClosedCheckBoxes = _issueIsClosed.Split('|');
 
                 for (int i = 0; i < issueKeys.Length; i++)
                 {

@@ -179,7 +179,7 @@ namespace JIRAFacade
 		public void FetchDetailsAsync()
 		{
 			_completed.Clear();
-			_jira.OnGetIssueComplete = new JiraFacade.OnGetIssueCompleteEvent(this.IssueListItemCompleteEvenHandler);
+			_jira.OnGetIssueComplete = new JiraFacade.OnGetIssueCompleteEvent(this.IssueListItemCompleteEventHandler);
 			foreach(IssueListItem item in this) _jira.FetchIssueListItemAsync(item);
 			// OnFetchBegin is raised after all requests have been issued, not before.
 			if (_onFetchBegin !=null) _onFetchBegin();
@@ -201,7 +201,7 @@ namespace JIRAFacade
 		/// Each completion raises progress. Once every item in the list has completed, tracking is
 		/// cleared and End then DetailsComplete are raised, in that order.
 		/// </summary>
-		private void IssueListItemCompleteEvenHandler(IssueListItem completedItem)
+		private void IssueListItemCompleteEventHandler(IssueListItem completedItem)
 		{
 			_completed.Add(completedItem);
 			if (_onFetchProgress!=null) _onFetchProgress();

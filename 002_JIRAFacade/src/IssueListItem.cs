@@ -53,8 +53,8 @@ namespace JIRAFacade
         public string Reporter { get { return _reporter; } set { _reporter = value; } }
         public string Assignee { get { return _assignee; } set { _assignee = value; } }
         public string Project { get { return _project; } set { _project = value; } }
-        public string DateCreated { get { return _dateCreated; } set { _dateCreated = (value == null ? string.Empty : value.ToString()); } }
-        public string DateUpdated { get { return _dateUpdated; } set { _dateUpdated = (value == null ? string.Empty : value.ToString()); } }
+        public string DateCreated { get { return _dateCreated; } set { _dateCreated = (value == null ? string.Empty : value); } }
+        public string DateUpdated { get { return _dateUpdated; } set { _dateUpdated = (value == null ? string.Empty : value); } }
         public string DueDate { get { return _duedate;}set { _duedate = value;}}
 
 		/// <summary>
@@ -170,8 +170,7 @@ namespace JIRAFacade
 		/// </summary>
 		public void CopyFromIssue(RemoteIssue issue)
 		{
-            string priorityId = issue.priority;
-            RemotePriority p = _jira.PriorityById(priorityId);
+            RemotePriority p = _jira.PriorityById(issue.priority);
 			Priority = p.name;
 			PriorityIconURL = p.icon;
 			PriorityIcon = _jira.IconByURL(p.icon);

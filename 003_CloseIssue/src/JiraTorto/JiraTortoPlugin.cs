@@ -80,14 +80,12 @@ namespace JiraTorto
 
         public string ShowOptionsDialog(IntPtr hParentWnd, string parameters)
         {
-            string results;
             using (frmAccountSettings frmAccount = new frmAccountSettings())
                 if (frmAccount.ShowDialog() == DialogResult.OK)
                 {
                     // The form saves the settings in Config.xml; the parameter string is returned
                     // as given, and cancelling keeps it too.
-                    results = parameters;
-                    return results; 
+                    return parameters;
                 }
                 else
                     return parameters;
